@@ -1,0 +1,9 @@
+namespace CYTELOR.Interface
+{
+    /// <summary>
+    /// 广告管理器
+    /// </summary>
+    public interface IAdManager
+    {
+    }
+}

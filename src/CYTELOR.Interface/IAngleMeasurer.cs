@@ -1,0 +1,9 @@
+namespace CYTELOR.Interface
+{
+    /// <summary>
+    /// 角度测量器
+    /// </summary>
+    public interface IAngleMeasurer
+    {
+    }
+}

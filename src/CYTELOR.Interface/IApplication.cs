@@ -1,0 +1,9 @@
+namespace CYTELOR.Interface
+{
+    /// <summary>
+    /// 应用程序
+    /// </summary>
+    public interface IApplication
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace CYTELOR.Interface
+{
+    /// <summary>
+    /// 日志记录器
+    /// </summary>
+    public interface ILogger
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace CYTELOR.Interface
+{
+    /// <summary>
+    /// 网络服务
+    /// </summary>
+    public interface INetService
+    {
+    }
+}

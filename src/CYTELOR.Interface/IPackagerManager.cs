@@ -1,0 +1,9 @@
+namespace CYTELOR.Interface
+{
+    /// <summary>
+    /// 打包器管理器
+    /// </summary>
+    public interface IPackagerManager
+    {
+    }
+}

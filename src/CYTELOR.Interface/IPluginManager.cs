@@ -1,0 +1,9 @@
+namespace CYTELOR.Interface
+{
+    /// <summary>
+    /// 插件管理器
+    /// </summary>
+    public interface IPluginManager
+    {
+    }
+}

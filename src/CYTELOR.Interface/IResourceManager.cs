@@ -1,0 +1,9 @@
+namespace CYTELOR.Interface
+{
+    /// <summary>
+    /// 资源管理器
+    /// </summary>
+    public interface IResourceManager
+    {
+    }
+}
